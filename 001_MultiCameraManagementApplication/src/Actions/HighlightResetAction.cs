@@ -1,0 +1,11 @@
+using Redux;
+
+namespace MultiCameraManagementApplication.Actions
+{
+    /// <summary>
+    /// ハイライトリセットアクション
+    /// </summary>
+    public class HighlightResetAction: IAction
+    {
+    }
+}

@@ -1,0 +1,51 @@
+using Microsoft.Xaml.Behaviors;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace MultiCameraManagementApplication.Interactions;
+/// <summary>
+/// PasswordBoxとのバインディングを表現するビヘイビア
+/// </summary>
+public class PasswordBindingBehavior : Behavior<PasswordBox>
+{
+    public static readonly DependencyProperty PasswordProperty =
+        DependencyProperty.Register(nameof(Password), typeof(string),
+            typeof(PasswordBindingBehavior), 
+            new PropertyMetadata(string.Empty, PasswordPropertyChanged));
+
+    /// <summary>
+    /// パスワード
+    /// </summary>
+    public string Password
+    {
+        get => (string)this.GetValue(PasswordProperty);
+        set 
+        {
+            this.SetValue(PasswordProperty, value);
+        }
+    }
+
+    protected override void OnAttached()
+    {
+        base.OnAttached();
+        this.AssociatedObject.PasswordChanged += this.OnPasswordChanged;
+    }
+
+    private static void PasswordPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        var t = (d as PasswordBindingBehavior)!.AssociatedObject;
+        if(t == null)
+        {
+            return;
+        }
+        if(!t.IsFocused && e.NewValue != null)
+        {
+            t.Password = e.NewValue.ToString();
+        }
+    }
+
+    private void OnPasswordChanged(object sender, RoutedEventArgs e)
+    {
+        this.Password = ((PasswordBox)sender).Password;
+    }
+}

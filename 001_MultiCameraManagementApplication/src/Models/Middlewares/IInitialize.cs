@@ -1,0 +1,7 @@
+namespace MultiCameraManagementApplication.Models.Middlewares
+{
+    public interface IInitialize
+    {
+        bool CanInitialize();
+    }
+}

@@ -1,0 +1,7 @@
+namespace MultiCameraManagementApplication.Models.States
+{
+    public class CameraGroup
+    {
+        public string GroupName { get; set; } = Properties.Resources.allDevice;
+    }
+}

@@ -1,0 +1,9 @@
+namespace MultiCameraManagementApplication.Models.States
+{
+    public class RestoredVideo
+    {
+        public string MacAddress { get; set; }
+
+        public string CameraName { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows;
+using System.Windows.Controls;
+using Prism.Regions;
+
+namespace MultiCameraManagementApplication.Views {
+    /// <summary>
+    /// BackupRestore.xaml の相互作用ロジック
+    /// </summary>
+    public partial class BackupRestore: UserControl {
+        public BackupRestore() {
+            InitializeComponent();
+        }
+    }
+}
