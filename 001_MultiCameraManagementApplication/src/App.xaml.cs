@@ -3,8 +3,10 @@ using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Windows;
 
+using MultiCameraManagementApplication.Interactions;
 using MultiCameraManagementApplication.Models;
 using MultiCameraManagementApplication.Models.Middlewares;
+using MultiCameraManagementApplication.ViewModels;
 using MultiCameraManagementApplication.Views;
 
 using Ookii.Dialogs.Wpf;
@@ -33,6 +35,24 @@ namespace MultiCameraManagementApplication {
 
         protected override Window CreateShell() {
             return Container.Resolve<MainWindow>();
+        }
+
+        protected override void RegisterTypes(IContainerRegistry containerRegistry) {
+            RegisterCapability(containerRegistry);
+
+            var executeProcess = new ExecuteProcess();
+            var cameraProtocolFactory = new CameraProtocolFactory();
+            containerRegistry.RegisterInstance<IFileIO>(FileIO.Instance);
+            containerRegistry.RegisterInstance<IExecuteProcess>(executeProcess);
+            containerRegistry.RegisterInstance<ICameraProtocolFactory>(cameraProtocolFactory);
+            containerRegistry.RegisterSingleton<ICommonFileDialogService, CommonFileDialogService>();
+            containerRegistry.RegisterInstance(StoreFactory.Create(FileIO.Instance, executeProcess, cameraProtocolFactory, new MonitorAliveInformation()));
+
+            containerRegistry.RegisterDialog<AplLogDialog, AplLogDialogViewModel>("AplLogDialog");
+            containerRegistry.RegisterDialog<Authentication, AuthenticationViewModel>("Authentication");
+            containerRegistry.RegisterDialog<ImportCertificate, ImportCertificateViewModel>("ImportCertificate");
+            containerRegistry.RegisterDialog<ImportExportDialog, ImportExportDialogViewModel>("ImportExportDialog");
+            containerRegistry.RegisterDialog<MessageDialog, MessageDialogViewModel>("MessageDialog");
         }
 
         private static void RegisterCapability(IContainerRegistry containerRegistry) {
@@ -80,6 +100,24 @@ namespace MultiCameraManagementApplication {
             }
 
             return null;
+        }
+
+        private void PrismApplicationStartup(object sender, StartupEventArgs e) {
+            if (!mutex.WaitOne(0, false)) {
+                Process previous = GetPreviousProcess();
+                if (previous != null) {
+                    IntPtr handle = previous.MainWindowHandle;
+                    if (IsIconic(handle)) {
+                        ShowWindowAsync(handle, _sw_restore);
+                    }
+                    SetForegroundWindow(handle);
+                }
+                mutex.Close();
+                mutex = null;
+                Shutdown();
+                return;
+            }
+            SetThreadExecutionState(ExecutionState.Continuous | ExecutionState.SystemRequired | ExecutionState.DisplayRequired);
         }
 
         private void PrismApplicationExit(object sender, ExitEventArgs e) {

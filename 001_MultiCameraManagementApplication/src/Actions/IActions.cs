@@ -52,4 +52,25 @@ namespace MultiCameraManagementApplication.Actions
         /// </summary>
         string MacAddress { get; set; }
     }
+
+    /// <summary>
+    /// 機器リストの保存を要求するアクションのインターフェース
+    /// </summary>
+    public interface ISaveDeviceListAction : IAction
+    {
+    }
+
+    /// <summary>
+    /// アプリケーション設定の保存を要求するアクションのインターフェース
+    /// </summary>
+    public interface ISaveApplicationConfigAction : IAction
+    {
+    }
+
+    /// <summary>
+    /// ウィンドウが閉じられるときのアクションのインターフェース
+    /// </summary>
+    public interface IWindowClosingAction : IAction
+    {
+    }
 }

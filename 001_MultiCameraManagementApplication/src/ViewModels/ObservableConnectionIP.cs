@@ -1,17 +1,17 @@
-using MultiCameraManagementApplication.Models.States;
+using MultiCameraManagementApplication.Models.Middlewares;
 using Prism.Mvvm;
 
 namespace MultiCameraManagementApplication.ViewModels
 {
     public class ObservableConnectionIP : BindableBase
     {
-        public ObservableConnectionIP(ConnectionIP connectionIP, string connectionIPDisplayName)
+        public ObservableConnectionIP(ConnectionIpType connectionIP, string connectionIPDisplayName)
         {
             ConnectionIP = connectionIP;
             ConnectionIPDisplayName = connectionIPDisplayName;
         }
 
-        public ConnectionIP ConnectionIP { get; set; }
+        public ConnectionIpType ConnectionIP { get; set; }
 
         public string ConnectionIPDisplayName { get; set; }
     }

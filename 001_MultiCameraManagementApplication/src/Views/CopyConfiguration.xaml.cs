@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Prism.Regions;
 
 namespace MultiCameraManagementApplication.Views {
     /// <summary>

@@ -1,6 +1,6 @@
 using System.Windows;
 
-
+using MultiCameraManagementApplication.ViewModels;
 
 namespace MultiCameraManagementApplication.Views
 {
@@ -9,9 +9,12 @@ namespace MultiCameraManagementApplication.Views
     /// </summary>
     public partial class MainWindow : Window
     {
-        public MainWindow()
+        public MainWindow(MainWindowViewModel viewModel)
         {
             InitializeComponent();
+            DataContext = viewModel;
+            Loaded += (_, _) => viewModel.OnLoaded();
+            Closing += (_, _) => viewModel.OnClosing();
         }
     }
 }

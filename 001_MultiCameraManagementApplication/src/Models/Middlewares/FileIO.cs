@@ -1,4 +1,3 @@
-using MultiCameraManagementApplication.Models.StaticImages;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,7 +6,6 @@ using System.Net.Http.Headers;
 using System.Net.Security;
 using System.Threading;
 using System.Threading.Tasks;
-using MultiCameraManagementApplication.Models.Environments;
 
 namespace MultiCameraManagementApplication.Models.Middlewares
 {

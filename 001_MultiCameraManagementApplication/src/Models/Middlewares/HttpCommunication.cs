@@ -1,4 +1,3 @@
-using MultiCameraManagementApplication.Models.Environments;
 using NLog;
 using System;
 using System.Collections.Generic;

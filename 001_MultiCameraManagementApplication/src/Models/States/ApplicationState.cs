@@ -160,5 +160,7 @@ namespace MultiCameraManagementApplication.Models.States
         public object CameraStateChantged { get; set; } = new();
 
         public string DeviceLog { get; set; } = string.Empty;
+
+        public ApplicationState Clone() => (ApplicationState)MemberwiseClone();
     }
 }

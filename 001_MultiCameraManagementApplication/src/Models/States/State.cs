@@ -1,7 +1,3 @@
-using CameraDiscoveryCore.Model;
-using MultiCameraManagementApplication.Models.Communication.Responses;
-using static MultiCameraManagementApplication.Models.Communication.Commands.CommunicatorCommand;
-
 namespace MultiCameraManagementApplication.Models.States
 {
     public class State

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Media.Imaging;
-using CustomCollection;
-using CustomToolkit;
-using MultiCameraManagementApplication.Models.Communication.Responses;
-using static MultiCameraManagementApplication.Models.Communication.Commands.CommunicatorCommand;
 
 namespace MultiCameraManagementApplication.Models.States
 {

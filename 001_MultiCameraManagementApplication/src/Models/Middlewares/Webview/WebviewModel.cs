@@ -1,6 +1,5 @@
 using MultiCameraManagementApplication.Models.Middlewares;
 using MultiCameraManagementApplication.Models.States;
-using CameraProtocol;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -247,7 +246,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares.Webview
      * Defines the Webview backup and restore response body (Binary or error message, etc) and server response result.
      * Instances are immutable.
      */
-    public class WebviewBackupRestoreResult : Interfaces.IBackupRestoreResult
+    public class WebviewBackupRestoreResult : IBackupRestoreResult
     {
         public WebviewBackupRestoreResult(bool isSuccess, byte[] data, string rBody)
         {

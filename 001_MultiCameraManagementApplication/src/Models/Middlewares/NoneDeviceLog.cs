@@ -1,0 +1,10 @@
+namespace MultiCameraManagementApplication.Models.Middlewares
+{
+    public class NoneDeviceLog: IDeviceLog
+    {
+        public bool CanGetLog()
+        {
+            return false;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MultiCameraManagementApplication.Models.Middlewares
+{
+    public class NoneInitialize: IInitialize
+    {
+        public bool CanInitialize()
+        {
+            return false;
+        }
+    }
+}

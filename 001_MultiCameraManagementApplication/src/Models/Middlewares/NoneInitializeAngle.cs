@@ -1,0 +1,10 @@
+namespace MultiCameraManagementApplication.Models.Middlewares
+{
+    public class NoneInitializeAngle: IInitializeAngle
+    {
+        public bool CanInitializeAngle()
+        {
+            return false;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MultiCameraManagementApplication.Models.Middlewares
+{
+    public class NoneReboot: IReboot
+    {
+        public bool CanReboot()
+        {
+            return false;
+        }
+    }
+}

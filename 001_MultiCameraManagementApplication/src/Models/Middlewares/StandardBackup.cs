@@ -1,0 +1,10 @@
+namespace MultiCameraManagementApplication.Models.Middlewares
+{
+    public class StandardBackup: IBackup
+    {
+        public bool CanBackup()
+        {
+            return true;
+        }
+    }
+}

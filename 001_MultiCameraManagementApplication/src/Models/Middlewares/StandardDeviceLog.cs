@@ -1,0 +1,10 @@
+namespace MultiCameraManagementApplication.Models.Middlewares
+{
+    public class StandardDeviceLog: IDeviceLog
+    {
+        public bool CanGetLog()
+        {
+            return true;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MultiCameraManagementApplication.Models.Middlewares
+{
+    public class StandardRestore: IRestore
+    {
+        public bool CanRestore()
+        {
+            return true;
+        }
+    }
+}

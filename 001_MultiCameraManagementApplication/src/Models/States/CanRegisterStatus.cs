@@ -1,0 +1,10 @@
+namespace MultiCameraManagementApplication.Models.States
+{
+    public enum CanRegisterStatus
+    {
+        Registrable,
+        UnRegistrable,
+        UnRegistrableAuthenticationRequired,
+        UnRegistrableRegistered
+    }
+}

@@ -1,0 +1,12 @@
+namespace MultiCameraManagementApplication.Models.States
+{
+    public enum ChangeType
+    {
+        Initial,
+        ValueChanged,
+        Increased,
+        Decreased,
+        Restored,
+        Video
+    }
+}

@@ -1,0 +1,30 @@
+namespace MultiCameraManagementApplication.Models.States
+{
+    public enum DeviceListColmun
+    {
+        CheckBox,
+        DeviceName,
+        ModelName,
+        ConnectStatus,
+        IPv4,
+        IPv6,
+        PortNo,
+        MacAddress,
+        EquipmentCategory,
+        SerialNo,
+        FirmVersion,
+        AutoIP,
+        DHCP,
+        AddOnNumber,
+        VideoRecordingState,
+        CanVoice,
+        FrameFrequency,
+        Gamma,
+        Resolution12G,
+        Resolution3G,
+        ResolutionHdmi,
+        Note,
+        RemoveDevice,
+        Date
+    }
+}

@@ -1,0 +1,8 @@
+namespace MultiCameraManagementApplication.Models.States
+{
+    public enum FunctionRunningState
+    {
+        Completed,
+        CompletedFailure
+    }
+}

@@ -1,0 +1,7 @@
+namespace MultiCameraManagementApplication.Models.States
+{
+    public enum Gamma
+    {
+        None
+    }
+}

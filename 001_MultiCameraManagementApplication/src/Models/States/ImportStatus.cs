@@ -1,0 +1,9 @@
+namespace MultiCameraManagementApplication.Models.States
+{
+    public enum ImportStatus
+    {
+        None,
+        Ready,
+        Done
+    }
+}

@@ -1,0 +1,6 @@
+namespace MultiCameraManagementApplication.Models.States
+{
+    public enum OutputDestination
+    {
+    }
+}

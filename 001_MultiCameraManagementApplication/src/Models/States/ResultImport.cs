@@ -1,0 +1,9 @@
+namespace MultiCameraManagementApplication.Models.States
+{
+    public enum ResultImport
+    {
+        Success,
+        Failure,
+        Cancel
+    }
+}

@@ -1,0 +1,17 @@
+// A small stand-in for the Prism library (WPF), written for this program, with only the members the program uses.
+
+namespace Prism.Ioc
+{
+    public static class ContainerProviderExtensions
+    {
+        public static T Resolve<T>(this IContainerProvider provider)
+        {
+            return (T)provider.Resolve(typeof(T));
+        }
+
+        public static T Resolve<T>(this IContainerProvider provider, string name)
+        {
+            return (T)provider.Resolve(typeof(T), name);
+        }
+    }
+}
