@@ -2,28 +2,22 @@
 
 using System;
 using System.Collections.Generic;
-using System.Threading;
 
 namespace Redux
 {
     /// <summary>
-    /// A thread-safe store: actions pass through the middlewares (the first one given is the outermost),
-    /// the reducer computes the new state under a lock, and the new state is pushed to every observer.
+    /// A store: actions pass through the middlewares (the first one given is the outermost), the reducer
+    /// computes the new state under a lock, and the new state is pushed at once, on the dispatching thread,
+    /// to every observer. An observer may dispatch while it is notified (a dialog it opens, for example):
+    /// that dispatch is reduced and pushed before the outer one goes on.
     /// </summary>
-    /// <remarks>
-    /// Observers are called outside the lock. States are handed out in the order they were produced:
-    /// when an observer dispatches while being notified, or another thread is already notifying,
-    /// the new state is queued and delivered by the thread that is notifying, after the current one.
-    /// </remarks>
     public class Store<TState> : IStore<TState>
     {
         private readonly object _gate = new object();
         private readonly Reducer<TState> _reducer;
         private readonly Dispatcher _dispatcher;
-        private readonly List<Subscription> _subscriptions = new List<Subscription>();
-        private readonly Queue<Notification> _pending = new Queue<Notification>();
+        private readonly List<IObserver<TState>> _observers = new List<IObserver<TState>>();
         private TState _state;
-        private bool _notifying;
 
         public Store(Reducer<TState> reducer, TState initialState, params Middleware<TState>[] middlewares)
         {
@@ -31,23 +25,16 @@ namespace Redux
             _state = initialState;
 
             Dispatcher dispatcher = Reduce;
-            if (middlewares != null)
+            for (int i = middlewares.Length - 1; i >= 0; i--)
             {
-                for (int i = middlewares.Length - 1; i >= 0; i--)
-                {
-                    dispatcher = middlewares[i](this)(dispatcher);
-                }
+                dispatcher = middlewares[i](this)(dispatcher);
             }
             _dispatcher = dispatcher;
         }
 
         public IAction Dispatch(IAction action)
         {
-            if (action == null)
-            {
-                throw new ArgumentNullException(nameof(action));
-            }
-            return _dispatcher(action);
+            return _dispatcher(action ?? throw new ArgumentNullException(nameof(action)));
         }
 
         public TState GetState()
@@ -60,130 +47,50 @@ namespace Redux
 
         public IDisposable Subscribe(IObserver<TState> observer)
         {
-            if (observer == null)
-            {
-                throw new ArgumentNullException(nameof(observer));
-            }
-
-            var subscription = new Subscription(this, observer);
-            bool mustNotify;
+            TState state;
             lock (_gate)
             {
-                _subscriptions.Add(subscription);
-                _pending.Enqueue(new Notification(new[] { subscription }, _state));
-                mustNotify = StartNotifying();
+                _observers.Add(observer);
+                state = _state;
             }
-            if (mustNotify)
-            {
-                Notify();
-            }
-            return subscription;
+            observer.OnNext(state);
+            return new Unsubscriber(this, observer);
         }
 
         private IAction Reduce(IAction action)
         {
-            bool mustNotify;
+            TState state;
+            IObserver<TState>[] observers;
             lock (_gate)
             {
                 _state = _reducer(_state, action);
-                _pending.Enqueue(new Notification(_subscriptions.ToArray(), _state));
-                mustNotify = StartNotifying();
+                state = _state;
+                observers = _observers.ToArray();
             }
-            if (mustNotify)
+            foreach (IObserver<TState> observer in observers)
             {
-                Notify();
+                observer.OnNext(state);
             }
             return action;
         }
 
-        // Called under the lock: true when the caller becomes the thread that delivers the queue.
-        private bool StartNotifying()
+        private sealed class Unsubscriber : IDisposable
         {
-            if (_notifying)
-            {
-                return false;
-            }
-            _notifying = true;
-            return true;
-        }
-
-        private void Notify()
-        {
-            try
-            {
-                while (true)
-                {
-                    Notification next;
-                    lock (_gate)
-                    {
-                        if (_pending.Count == 0)
-                        {
-                            _notifying = false;
-                            return;
-                        }
-                        next = _pending.Dequeue();
-                    }
-
-                    foreach (Subscription subscription in next.Targets)
-                    {
-                        subscription.Deliver(next.State);
-                    }
-                }
-            }
-            catch
-            {
-                // Leave what is still queued for the next dispatch, and let it start a new round.
-                lock (_gate)
-                {
-                    _notifying = false;
-                }
-                throw;
-            }
-        }
-
-        private void Remove(Subscription subscription)
-        {
-            lock (_gate)
-            {
-                _subscriptions.Remove(subscription);
-            }
-        }
-
-        private readonly struct Notification
-        {
-            public Notification(Subscription[] targets, TState state)
-            {
-                Targets = targets;
-                State = state;
-            }
-
-            public Subscription[] Targets { get; }
-
-            public TState State { get; }
-        }
-
-        private sealed class Subscription : IDisposable
-        {
+            private readonly Store<TState> _store;
             private readonly IObserver<TState> _observer;
-            private Store<TState>? _store;
 
-            public Subscription(Store<TState> store, IObserver<TState> observer)
+            public Unsubscriber(Store<TState> store, IObserver<TState> observer)
             {
                 _store = store;
                 _observer = observer;
             }
 
-            public void Deliver(TState state)
-            {
-                if (Volatile.Read(ref _store) != null)
-                {
-                    _observer.OnNext(state);
-                }
-            }
-
             public void Dispose()
             {
-                Interlocked.Exchange(ref _store, null)?.Remove(this);
+                lock (_store._gate)
+                {
+                    _store._observers.Remove(_observer);
+                }
             }
         }
     }

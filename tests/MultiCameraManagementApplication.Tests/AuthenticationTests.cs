@@ -22,13 +22,7 @@ public class AuthenticationTests : IDisposable
     private ApplicationState Authenticate(string password)
     {
         var store = TestStore.Create();
-        store.Dispatch(new UserProfileRestoredAction
-        {
-            CameraList = new List<Camera> { TestStore.Device("0080451A0101", _port) },
-            CameraGroupList = new List<CameraGroup>(),
-            CameraManagementListSort = new ListSortInfomation(),
-            OrderedMacAddressList = new List<string>()
-        });
+        TestStore.Register(store, TestStore.Device("0080451A0101", _port));
 
         store.Dispatch(new AuthenticationDialogConnectButtonClickedAction { TargetMacAddressList = new List<string> { "0080451A0101" }, UserName = "admin", Password = password });
 
@@ -37,14 +31,33 @@ public class AuthenticationTests : IDisposable
     }
 
     [Fact]
-    public void RightCredentialsConnectTheDeviceAndKeepThem()
+    public void SelectedDevicesNeedingAuthenticationConnectWithTheGivenCredentials()
     {
-        var state = Authenticate("right-pass");
+        var store = TestStore.Create();
+        TestStore.Register(store,
+            TestStore.Device("0080451A0101", _port),
+            TestStore.Device("0080451A0102", _port),
+            TestStore.Device("0080451A0103", _port, CameraState.Connected),
+            TestStore.Device("0080451A0104", _port));
+        store.Dispatch(new SelectedDeviceListAction { MacAddressList = new List<string> { "0080451A0101", "0080451A0102", "0080451A0103" } });
+        var dialog = new AuthenticationViewModel(store);
+        var closed = false;
+        dialog.RequestClose += _ => closed = true;
 
-        var device = state.RegisteredDeviceList.Entity.Single();
-        Assert.Equal((CameraState.Connected, "admin", "right-pass"), (device.State, device.UserName, device.Password));
-        var log = state.ApplicationLogList.Single();
-        Assert.Equal((Properties.Resources.successUserAuthentication, ApplicationLog.AppliLogType.Succcess, FunctionName.UserAuthentication), (log.Status, log.LogType, log.FunctionName));
+        dialog.DeviceList.Single(d => d.MacAddressEntity == "0080451A0102").OnRemoveDeviceClicked.Execute();
+        dialog.AdminID = "admin";
+        Assert.False(dialog.CanClickConnectButton);
+        dialog.Password = "right-pass";
+        Assert.True(dialog.CanClickConnectButton);
+        dialog.OnConnectButtonClicked.Execute();
+
+        Assert.True(closed);
+        TestStore.WaitUntil(() => store.GetState().ApplicationState.ApplicationLogList.Count == 1);
+        var devices = store.GetState().ApplicationState.RegisteredDeviceList.Entity;
+        Assert.Equal((CameraState.Connected, "admin", "right-pass"), (devices[0].State, devices[0].UserName, devices[0].Password));
+        Assert.Equal(new[] { CameraState.AuthenticationRequired, CameraState.Connected, CameraState.AuthenticationRequired }, devices.Skip(1).Select(d => d.State));
+        var log = store.GetState().ApplicationState.ApplicationLogList.Single();
+        Assert.Equal(("0080451A0101", Properties.Resources.successUserAuthentication, ApplicationLog.AppliLogType.Succcess, FunctionName.UserAuthentication), (log.MacAddress, log.Status, log.LogType, log.FunctionName));
     }
 
     [Fact]

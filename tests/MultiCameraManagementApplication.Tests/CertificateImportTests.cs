@@ -2,6 +2,8 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using MultiCameraManagementApplication.Actions;
 using MultiCameraManagementApplication.Models.States;
+using MultiCameraManagementApplication.ViewModels;
+using Prism.Services.Dialogs;
 using Redux;
 using Xunit;
 
@@ -60,14 +62,38 @@ public class CertificateImportTests : IDisposable
     }
 
     [Fact]
-    public void EachFileIsImportedWithItsPassword()
+    public void EachSelectedFileIsImportedWithItsPassword()
     {
-        var results = Import(StoreWithController(_port), false,
-            new CertificationFile { Index = 0, CertificationFilePath = CertificateFile("good", "pfx-pass"), Password = "pfx-pass" },
-            new CertificationFile { Index = 1, CertificationFilePath = CertificateFile("bad", "pfx-pass"), Password = "other" });
+        var store = StoreWithController(_port);
+        var dialog = new ImportCertificateViewModel(store, new OpenedDialogs(), new PickedFiles(CertificateFile("good", "pfx-pass"), CertificateFile("bad", "pfx-pass")));
+        dialog.OnDialogOpened(new DialogParameters { { "controllerMac", ControllerMac } });
 
-        Assert.Equal((0, ResultImport.Success), (results[0].Index, results[0].IsSuccess));
-        Assert.Equal((1, ResultImport.Failure, Properties.Resources.err_unablePassword), (results[1].Index, results[1].IsSuccess, results[1].ErrorMessage));
+        dialog.OnPressedSelectFileButton.Execute();
+        dialog.OnImportFileSelectionChanged.Execute(new List<ObservableImportFile> { dialog.ImportFileList[0] });
+        dialog.InputPassword = "pfx-pass";
+        dialog.OnPressedResetButton.Execute();
+        dialog.OnImportFileSelectionChanged.Execute(new List<ObservableImportFile> { dialog.ImportFileList[1] });
+        dialog.InputPassword = "other";
+        dialog.OnPressedResetButton.Execute();
+        dialog.OnImportFileSelectionChanged.Execute(dialog.ImportFileList.ToList());
+        dialog.OnPressedAssignButton.Execute();
+
+        TestStore.WaitUntil(() => dialog.IsDialogEnabled);
+        Assert.Equal((ResultImport.Success, Properties.Resources.success), (dialog.ImportFileList[0].Result, dialog.ImportFileList[0].ResultString));
+        Assert.Equal((ResultImport.Failure, Properties.Resources.err_unablePassword), (dialog.ImportFileList[1].Result, dialog.ImportFileList[1].ToolTipErrorMessgae));
+    }
+
+    [Fact]
+    public void MoreThanTenFilesAreRefusedWithAWarning()
+    {
+        var dialogs = new OpenedDialogs();
+        var dialog = new ImportCertificateViewModel(TestStore.Create(), dialogs, new PickedFiles(Enumerable.Range(0, 11).Select(i => $"{i}.pfx").ToArray()));
+
+        dialog.OnPressedSelectFileButton.Execute();
+
+        Assert.Empty(dialog.ImportFileList);
+        var (name, parameters) = Assert.Single(dialogs.Shown);
+        Assert.Equal(("MessageDialog", MessageType.Warning), (name, parameters.GetValue<MessageType>("message-type")));
     }
 
     [Fact]

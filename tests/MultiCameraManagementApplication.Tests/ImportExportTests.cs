@@ -1,5 +1,7 @@
 using MultiCameraManagementApplication.Actions;
 using MultiCameraManagementApplication.Models.States;
+using MultiCameraManagementApplication.ViewModels;
+using Prism.Services.Dialogs;
 using Redux;
 using Xunit;
 
@@ -7,6 +9,8 @@ namespace MultiCameraManagementApplication.Tests;
 
 public class ImportExportTests
 {
+    private readonly string _folder = Directory.CreateTempSubdirectory("import-export").FullName;
+
     private static IStore<State> StoreWithTwoDevicesInAGroup()
     {
         var store = TestStore.Create();
@@ -31,31 +35,46 @@ public class ImportExportTests
         return store;
     }
 
-    // What ImportExportDialogViewModel does: Import clicked, and on Ready the parts that were chosen.
-    private static void Import(IStore<State> store, string path, bool cameraList, bool applicationConfig)
+    // The main window with its Import…/Export… dialog, opened as the dialog service opens it.
+    private static (MainWindowViewModel MainWindow, OpenedDialogs Dialogs) MainWindow(IStore<State> store, string file)
     {
-        store.Dispatch(new ImportFileSelectedAction { SelectedFilePath = path });
-        Assert.Equal(ImportStatus.None, store.GetState().ApplicationState.ImportConfig.Entity.Status);
-        store.Dispatch(new ImportButtonClickedAction { DoesImportCameraList = cameraList, DoesImportApplicationConfig = applicationConfig });
-        Assert.Equal(ImportStatus.Ready, store.GetState().ApplicationState.ImportConfig.Entity.Status);
-        store.Dispatch(new ImportConfigReadyAction { DoesImportCameraList = cameraList, DoesImportApplicationConfig = applicationConfig });
+        var dialogs = new OpenedDialogs();
+        dialogs.ViewModels = name => name == "ImportExportDialog" ? new ImportExportDialogViewModel(store, new PickedFiles(file)) : null;
+        return (new MainWindowViewModel(store, dialogs, new PickedFiles(file)), dialogs);
+    }
+
+    private static bool Execute(OpenedDialogs dialogs, bool cameraList = true, bool applicationConfig = true)
+    {
+        var dialog = (ImportExportDialogViewModel)dialogs.Opened.Single();
+        var closed = false;
+        dialog.RequestClose += _ => closed = true;
+        dialog.IncludeCameraList = cameraList;
+        dialog.IncludeApplicationConfig = applicationConfig;
+        dialog.IsCheckChanged.Execute();
+        dialog.OnExecuteButtonClicked.Execute();
+        return closed;
     }
 
     [Fact]
-    public void ExportedSettingsImportIntoAnotherStore()
+    public void ExportedSettingsImportIntoAnotherStart()
     {
-        var path = Path.Combine(Directory.CreateTempSubdirectory().FullName, "export.json");
+        var file = Path.Combine(_folder, "export.json");
         var source = StoreWithTwoDevicesInAGroup();
+        var (exporter, exportDialogs) = MainWindow(source, file);
 
-        source.Dispatch(new ExportButtonClickedAction { FilePath = path, DoesSaveCameraList = true, DoesSaveApplicationConfig = true });
+        exporter.OnExportClicked.Execute();
+        Assert.True(Execute(exportDialogs));
         Assert.True(source.GetState().ApplicationState.DoesExportSuccess.Entity);
 
         var target = TestStore.Create();
-        Import(target, path, true, true);
+        var (importer, importDialogs) = MainWindow(target, file);
+        importer.OnImportClicked.Execute();
+        Assert.Equal(ImportExportDialogViewModel.ImportExportType.Import, importDialogs.Shown.Single().Parameters.GetValue<ImportExportDialogViewModel.ImportExportType>("type"));
+        Assert.True(Execute(importDialogs));
 
         var state = target.GetState().ApplicationState;
         Assert.Equal(ImportStatus.Done, state.ImportConfig.Entity.Status);
-        Assert.Equal(new[] { "0080451A0001", "0080451A0002" }, state.RegisteredDeviceList.Entity.Select(c => c.MacAddress));
+        Assert.Equal(new[] { "0080451A0001", "0080451A0002" }, importer.DeviceList.Select(d => d.MacAddressEntity));
         var first = state.RegisteredDeviceList.Entity[0];
         Assert.Equal(("admin", "secret", 8081u, "stage"), (first.UserName, first.Password, first.PortNo, first.GroupList.Single()));
         Assert.Equal("stage", state.CameraGroupList.Entity.Single().GroupName);
@@ -67,14 +86,29 @@ public class ImportExportTests
     [Fact]
     public void ImportingOnlyTheDeviceListKeepsTheSettings()
     {
-        var path = Path.Combine(Directory.CreateTempSubdirectory().FullName, "export.json");
-        StoreWithTwoDevicesInAGroup().Dispatch(new ExportButtonClickedAction { FilePath = path, DoesSaveCameraList = true, DoesSaveApplicationConfig = true });
+        var file = Path.Combine(_folder, "export.json");
+        StoreWithTwoDevicesInAGroup().Dispatch(new ExportButtonClickedAction { FilePath = file, DoesSaveCameraList = true, DoesSaveApplicationConfig = true });
         var target = TestStore.Create();
+        var (importer, dialogs) = MainWindow(target, file);
 
-        Import(target, path, true, false);
+        importer.OnImportClicked.Execute();
+        Execute(dialogs, applicationConfig: false);
 
         Assert.Equal(2, target.GetState().ApplicationState.RegisteredDeviceList.Entity.Count);
         Assert.Equal(ImageDisplayType.D2x2, target.GetState().ApplicationState.DisplayType.Entity);
+    }
+
+    [Fact]
+    public void ExecuteNeedsAtLeastOnePart()
+    {
+        var dialog = new ImportExportDialogViewModel(TestStore.Create(), new PickedFiles());
+        dialog.OnDialogOpened(new DialogParameters { { "type", ImportExportDialogViewModel.ImportExportType.Export } });
+
+        dialog.IncludeCameraList = false;
+        dialog.IncludeApplicationConfig = false;
+        dialog.IsCheckChanged.Execute();
+
+        Assert.False(dialog.OnExecuteButtonClicked.CanExecute());
     }
 
     [Theory]
@@ -82,24 +116,26 @@ public class ImportExportTests
     [InlineData("{\"ExistApplicationConfig\":true,\"ExistCameraList\":false,\"ApplicationConfig\":{\"DisplayType\":42}}")]
     public void RejectedFileLeavesTheStateAndSaysSo(string content)
     {
-        var path = Path.Combine(Directory.CreateTempSubdirectory().FullName, "import.json");
-        File.WriteAllText(path, content);
+        var file = Path.Combine(_folder, "import.json");
+        File.WriteAllText(file, content);
         var store = StoreWithTwoDevicesInAGroup();
         var before = store.GetState().ApplicationState;
+        var (importer, dialogs) = MainWindow(store, file);
 
-        store.Dispatch(new ImportFileSelectedAction { SelectedFilePath = path });
+        importer.OnImportClicked.Execute();
 
         var state = store.GetState().ApplicationState;
         Assert.Same(before.RegisteredDeviceList.Entity, state.RegisteredDeviceList.Entity);
         Assert.Same(before.ImportConfig.Entity, state.ImportConfig.Entity);
         Assert.Equal(ImageDisplayType.D3x3, state.DisplayType.Entity);
-        Assert.Equal(Properties.Resources.err_failedLoadFile, state.Message.Entity.Sentence);
+        var (name, parameters) = Assert.Single(dialogs.Shown);
+        Assert.Equal(("MessageDialog", Properties.Resources.err_failedLoadFile), (name, parameters.GetValue<string>("message")));
     }
 
     [Fact]
     public void ExportToAFolderThatCannotBeWrittenSaysSo()
     {
-        var blocker = Path.Combine(Directory.CreateTempSubdirectory().FullName, "file");
+        var blocker = Path.Combine(_folder, "file");
         File.WriteAllText(blocker, "");
         var store = StoreWithTwoDevicesInAGroup();
 

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using MultiCameraManagementApplication.Actions;
-using MultiCameraManagementApplication.Models.Middlewares;
 using MultiCameraManagementApplication.Models.States;
+using MultiCameraManagementApplication.ViewModels;
 using Xunit;
 
 namespace MultiCameraManagementApplication.Tests;
@@ -12,7 +12,7 @@ public class StartupTests
         Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\ExampleVendor\MultiCameraManagementApplication\";
 
     [Fact]
-    public void SavedDeviceListAndSettingsComeBackOnTheNextStart()
+    public void DevicesAndSettingsSavedOnClosingComeBackOnTheNextStart()
     {
         var store = TestStore.Create();
         var camera = TestStore.Device("0080451A2B3C", 8080, CameraState.Connected);
@@ -36,14 +36,16 @@ public class StartupTests
             DeviceItemVisibilityList = new VisibilityDeviceItem { IsModelName = false },
             DeviceItemColomunWidthList = new ColoumnWidthDeviceItem { ModelNameColumnWidth = 99 }
         });
-        store.Dispatch(new MainWindowClosingAction());
+        new MainWindowViewModel(store, new OpenedDialogs(), new PickedFiles()).OnClosing();
 
-        var saved = File.ReadAllText(SettingsFolder + "DeviceList.json");
-        Assert.DoesNotContain("p@ss word", saved);
+        Assert.DoesNotContain("p@ss word", File.ReadAllText(SettingsFolder + "DeviceList.json"));
 
         var restarted = TestStore.Create();
-        restarted.Dispatch(new MainWindowLoadedAction());
+        var mainWindow = new MainWindowViewModel(restarted, new OpenedDialogs(), new PickedFiles());
+        mainWindow.OnLoaded();
 
+        var row = Assert.Single(mainWindow.DeviceList);
+        Assert.Equal(("00:80:45:1a:2b:3c", "camera-0080451A2B3C", "127.0.0.1"), (row.MacAddress, row.DeviceName, row.IPv4Address));
         var state = restarted.GetState().ApplicationState;
         var restored = Assert.Single(state.RegisteredDeviceList.Entity);
         Assert.Equal(("0080451A2B3C", "admin", "p@ss word", true, 8080u), (restored.MacAddress, restored.UserName, restored.Password, restored.IsSsl, restored.PortNo));
@@ -65,7 +67,7 @@ public class StartupTests
         File.Delete(SettingsFolder + "ApplicationConfig.json");
         var store = TestStore.Create();
 
-        store.Dispatch(new MainWindowLoadedAction());
+        new MainWindowViewModel(store, new OpenedDialogs(), new PickedFiles()).OnLoaded();
 
         var state = store.GetState().ApplicationState;
         Assert.Empty(state.RegisteredDeviceList.Entity);
@@ -74,15 +76,38 @@ public class StartupTests
         Assert.Equal(22, state.RegisteredDeviceListColumnOrderList.Entity.Count);
     }
 
+    [Fact]
+    public void RowsFollowTheDeviceListAndTheirSelectionAndFailuresReachTheUser()
+    {
+        var store = TestStore.Create();
+        var dialogs = new OpenedDialogs();
+        var mainWindow = new MainWindowViewModel(store, dialogs, new PickedFiles());
+        TestStore.Register(store, TestStore.Device("0080451A0001", 80), TestStore.Device("0080451A0002", 80));
+        var first = mainWindow.DeviceList[0];
+
+        mainWindow.OnDeviceSelectionChanged.Execute(new List<ObservableGroupDevice> { mainWindow.DeviceList[1] });
+        TestStore.Register(store, TestStore.Device("0080451A0002", 80));
+        store.Dispatch(new OnFailureAction { Message = new Message { Sentence = "broken", MessageType = MessageType.Warning } });
+
+        Assert.Equal("0080451A0002", store.GetState().ApplicationState.SelectedDeviceMacAddressList.Entity.Single());
+        Assert.Equal("0080451A0002", mainWindow.DeviceList.Single().MacAddressEntity);
+        Assert.DoesNotContain(first, mainWindow.DeviceList);
+        var (name, parameters) = Assert.Single(dialogs.Shown);
+        Assert.Equal(("MessageDialog", "broken", MessageType.Warning), (name, parameters.GetValue<string>("message"), parameters.GetValue<MessageType>("message-type")));
+    }
+
     [Theory]
-    [InlineData(false, "http://127.0.0.1:80")]
-    [InlineData(true, "https://127.0.0.1:443")]
-    public void AddressLinkOpensTheDevicePage(bool isSsl, string expected)
+    [InlineData(false, "80", "http://127.0.0.1:80")]
+    [InlineData(true, "8443", "https://127.0.0.1:8443")]
+    public void AddressLinkOpensTheDevicePage(bool isSsl, string port, string expected)
     {
         var process = new RecordingProcess();
         var store = TestStore.Create(process);
+        var device = TestStore.Device("0080451A0001", int.Parse(port));
+        device.IsSsl = isSsl;
+        var row = new ObservableGroupDevice(store, device);
 
-        store.Dispatch(new HyperLinkClickedAction { Host = "127.0.0.1", IsSsl = isSsl, PortNo = isSsl ? "443" : "80" });
+        row.OnAddressClicked.Execute(new Uri(device.HostName, UriKind.Relative));
 
         Assert.Equal(expected, Assert.Single(process.Started));
     }

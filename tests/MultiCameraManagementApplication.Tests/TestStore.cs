@@ -1,7 +1,9 @@
 using System.Runtime.CompilerServices;
+using MultiCameraManagementApplication.Interactions;
 using MultiCameraManagementApplication.Models;
 using MultiCameraManagementApplication.Models.Middlewares;
 using MultiCameraManagementApplication.Models.States;
+using Prism.Services.Dialogs;
 using Redux;
 using Xunit;
 
@@ -10,7 +12,7 @@ using Xunit;
 namespace MultiCameraManagementApplication.Tests;
 
 /// <summary>
-/// The store as App.RegisterTypes builds it, with a process starter that records what it was asked to open.
+/// The store as App.RegisterTypes builds it, and the devices the tests put in it.
 /// </summary>
 public static class TestStore
 {
@@ -46,6 +48,15 @@ public static class TestStore
         ModelName = "AW-TEST",
         State = state
     };
+
+    public static void Register(IStore<State> store, params Camera[] devices) =>
+        store.Dispatch(new Actions.UserProfileRestoredAction
+        {
+            CameraList = devices.ToList(),
+            CameraGroupList = new List<CameraGroup>(),
+            CameraManagementListSort = new ListSortInfomation(),
+            OrderedMacAddressList = new List<string>()
+        });
 }
 
 public class RecordingProcess : IExecuteProcess
@@ -55,4 +66,47 @@ public class RecordingProcess : IExecuteProcess
     public void StartProcess(string uri) => Started.Add(uri);
 
     public void StartProcessFilePath(string filepath) => Started.Add(filepath);
+}
+
+/// <summary>
+/// The user picking files in the open and save dialogs.
+/// </summary>
+public class PickedFiles : ICommonFileDialogService
+{
+    private readonly string[] _files;
+
+    public PickedFiles(params string[] files) => _files = files;
+
+    public bool ShowDialog(ICommonFileDialogSettings settings)
+    {
+        settings.FileName = _files[0];
+        settings.FileNames = _files;
+        return true;
+    }
+
+    public bool ShowDialogForOpenFolder(ICommonFileDialogSettings settings) => false;
+}
+
+/// <summary>
+/// Records the dialogs asked for, and opens them as the dialog service does: the handler creates the view model
+/// registered under the name and hands it the parameters.
+/// </summary>
+public class OpenedDialogs : IDialogService
+{
+    public List<(string Name, IDialogParameters Parameters)> Shown { get; } = new();
+
+    public Func<string, IDialogAware> ViewModels { get; set; } = _ => null;
+
+    public List<IDialogAware> Opened { get; } = new();
+
+    public void ShowDialog(string name, IDialogParameters parameters, Action<IDialogResult> callback)
+    {
+        Shown.Add((name, parameters));
+        var viewModel = ViewModels(name);
+        if (viewModel != null)
+        {
+            Opened.Add(viewModel);
+            viewModel.OnDialogOpened(parameters);
+        }
+    }
 }

@@ -7,18 +7,18 @@ namespace MultiCameraManagementApplication.Tests;
 public class VideoReducerTests
 {
     [Fact]
-    public void AddedCameraAppearsInTheImageListAndRemovedOneLeavesIt()
+    public void ImageListFollowsAddedRemovedAndFailingDevices()
     {
         var store = TestStore.Create();
 
         store.Dispatch(new CameraAddedAction { MacAddress = "001122334455", CameraName = "front" });
         store.Dispatch(new CameraAddedAction { MacAddress = "001122334466", CameraName = "back" });
-        var added = store.GetState().VideoState.ImageList;
+        Assert.Equal(ChangeType.Increased, store.GetState().VideoState.ImageList.ChangeType);
         store.Dispatch(new ExecuteRemoveDeviceDirectedAction { SelectedMacAddresses = new[] { "001122334455" } });
-
-        Assert.Equal(ChangeType.Increased, added.ChangeType);
-        var video = Assert.Single(store.GetState().VideoState.ImageList.Entity);
-        Assert.Equal(("001122334466", "back"), (video.MacAddress, video.CameraName));
         Assert.Equal(ChangeType.Decreased, store.GetState().VideoState.ImageList.ChangeType);
+        store.Dispatch(new ConnectionFailedAction { MacAddress = "001122334466" });
+
+        var video = Assert.Single(store.GetState().VideoState.ImageList.Entity);
+        Assert.Equal(("001122334466", FetchState.Unconnected), (video.MacAddress, video.State));
     }
 }

@@ -2,6 +2,7 @@ namespace MultiCameraManagementApplication.Models.States
 {
     public enum ResultImport
     {
+        None,
         Success,
         Failure,
         Cancel
