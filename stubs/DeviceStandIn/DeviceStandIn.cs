@@ -111,7 +111,7 @@ public sealed class DeviceStandIn : IDisposable
 
     // Reverses the program's password scheme: first 4 bytes are the key, then each
     // 4-byte block XORed with the key, the key becoming the encrypted block.
-    public static string DecryptPassword(string hex)
+    private static string DecryptPassword(string hex)
     {
         if (hex.Length == 0) return "";
         byte[] src = Convert.FromHexString(hex);

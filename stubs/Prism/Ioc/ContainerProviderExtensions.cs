@@ -8,10 +8,5 @@ namespace Prism.Ioc
         {
             return (T)provider.Resolve(typeof(T));
         }
-
-        public static T Resolve<T>(this IContainerProvider provider, string name)
-        {
-            return (T)provider.Resolve(typeof(T), name);
-        }
     }
 }
