@@ -43,7 +43,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares
             var mac = action.ControllerMacAddress;
             var controller = store.GetState().ApplicationState.RegisteredDeviceList.Entity.FirstOrDefault(c => c.MacAddress == mac);
             var protocol = controller == null ? null
-                : _factory.GetCameraProtocol(mac) ?? _factory.CreateCameraProtocol(controller.HostName, controller.IPv6Address, controller.AutoIpAddress, controller.UserName, controller.Password, controller.IsSsl, controller.PortNo, mac, SynchronizationContext.Current);
+                : _factory.CreateCameraProtocol(controller.HostName, controller.IPv6Address, controller.AutoIpAddress, controller.UserName, controller.Password, controller.IsSsl, controller.PortNo, mac, SynchronizationContext.Current);
             var results = new List<ImportCertificationResult>();
             foreach (var file in action.ImportCertificationFilePaths)
             {

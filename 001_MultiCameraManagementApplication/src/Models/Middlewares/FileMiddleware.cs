@@ -20,23 +20,20 @@ namespace MultiCameraManagementApplication.Models.Middlewares
 
         public Func<Dispatcher, Dispatcher> Create(IStore<State> store) => next => action =>
         {
+            var result = next(action);
             switch (action)
             {
                 case MainWindowLoadedAction:
-                    next(action);
                     RestoreUserProfile(store, _fileIO.LoadCameraListFromJson(), false);
                     RestoreApplicationConfig(store, _fileIO.LoadApplicationConfigFromJson(), false);
-                    return action;
+                    break;
                 case ExportButtonClickedAction e:
-                    next(action);
                     Export(store, e);
-                    return action;
+                    break;
                 case ImportFileSelectedAction i:
-                    next(action);
                     LoadImportFile(store, i.SelectedFilePath);
-                    return action;
+                    break;
                 case ImportConfigReadyAction r:
-                    next(action);
                     var config = store.GetState().ApplicationState.ImportConfig.Entity;
                     if (r.DoesImportCameraList)
                     {
@@ -46,10 +43,10 @@ namespace MultiCameraManagementApplication.Models.Middlewares
                     {
                         RestoreApplicationConfig(store, config.ApplicationConfig, true);
                     }
-                    return store.Dispatch(new ImportConfigSuccessAction { DoesLoadCameraList = r.DoesImportCameraList, DoesLoadApplicationConfig = r.DoesImportApplicationConfig });
+                    store.Dispatch(new ImportConfigSuccessAction { DoesLoadCameraList = r.DoesImportCameraList, DoesLoadApplicationConfig = r.DoesImportApplicationConfig });
+                    break;
             }
 
-            var result = next(action);
             if (action is ISaveDeviceListAction || action is ImportConfigSuccessAction)
             {
                 _fileIO.SaveCameraListToJson(ToCameraList(store.GetState().ApplicationState));
