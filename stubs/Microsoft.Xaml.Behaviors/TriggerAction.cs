@@ -8,35 +8,11 @@ namespace Microsoft.Xaml.Behaviors
     /// <summary>
     /// Something done when a trigger fires; attached to the same element as its trigger.
     /// </summary>
-    public abstract class TriggerAction : Freezable, IAttachable
+    public abstract class TriggerAction : AttachableBase
     {
-        private readonly Attachment _attachment;
-
         internal TriggerAction(Type associatedType)
+            : base(associatedType)
         {
-            _attachment = new Attachment(this, associatedType);
-        }
-
-        /// <summary>
-        /// The element this action is attached to; null when it is not attached.
-        /// </summary>
-        protected DependencyObject? AssociatedObject => _attachment.Target;
-
-        public void Attach(DependencyObject dependencyObject)
-        {
-            if (_attachment.Set(dependencyObject))
-            {
-                OnAttached();
-            }
-        }
-
-        public void Detach()
-        {
-            if (_attachment.Target != null)
-            {
-                OnDetaching();
-                _attachment.Clear();
-            }
         }
 
         /// <summary>
@@ -44,30 +20,12 @@ namespace Microsoft.Xaml.Behaviors
         /// </summary>
         protected abstract void Invoke(object? parameter);
 
-        protected virtual void OnAttached()
-        {
-        }
-
-        protected virtual void OnDetaching()
-        {
-        }
-
         internal void InvokeIfAttached(object? parameter)
         {
-            if (_attachment.Target != null)
+            if (AssociatedObject != null)
             {
                 Invoke(parameter);
             }
-        }
-
-        protected override Freezable CreateInstanceCore()
-        {
-            return (Freezable)Activator.CreateInstance(GetType())!;
-        }
-
-        protected override bool FreezeCore(bool isChecking)
-        {
-            return false;
         }
     }
 

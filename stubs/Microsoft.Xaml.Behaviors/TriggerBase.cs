@@ -1,6 +1,5 @@
 // A small stand-in for the Microsoft.Xaml.Behaviors.Wpf library, written for this program, with only the members the program uses.
 
-using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Markup;
@@ -12,54 +11,30 @@ namespace Microsoft.Xaml.Behaviors
     /// through <see cref="Interaction.GetTriggers"/>.
     /// </summary>
     [ContentProperty(nameof(Actions))]
-    public abstract class TriggerBase : Freezable, IAttachable
+    public abstract class TriggerBase : AttachableBase
     {
         private static readonly DependencyPropertyKey ActionsPropertyKey = DependencyProperty.RegisterReadOnly(
             nameof(Actions), typeof(TriggerActionCollection), typeof(TriggerBase), new PropertyMetadata(null));
 
         private static readonly DependencyProperty ActionsProperty = ActionsPropertyKey.DependencyProperty;
 
-        private readonly Attachment _attachment;
-
         protected TriggerBase()
+            : base(typeof(DependencyObject))
         {
-            _attachment = new Attachment(this, typeof(DependencyObject));
             // Held in a dependency property so that bindings in the actions find the element's DataContext.
             SetValue(ActionsPropertyKey, new TriggerActionCollection());
         }
 
         public TriggerActionCollection Actions => (TriggerActionCollection)GetValue(ActionsProperty);
 
-        /// <summary>
-        /// The element this trigger is attached to; null when it is not attached.
-        /// </summary>
-        protected DependencyObject? AssociatedObject => _attachment.Target;
-
-        public void Attach(DependencyObject dependencyObject)
+        protected override void OnAttached()
         {
-            if (_attachment.Set(dependencyObject))
-            {
-                Actions.Attach(dependencyObject);
-                OnAttached();
-            }
+            Actions.Attach(AssociatedObject!);
         }
 
-        public void Detach()
+        protected override void OnDetaching()
         {
-            if (_attachment.Target != null)
-            {
-                OnDetaching();
-                Actions.Detach();
-                _attachment.Clear();
-            }
-        }
-
-        protected virtual void OnAttached()
-        {
-        }
-
-        protected virtual void OnDetaching()
-        {
+            Actions.Detach();
         }
 
         /// <summary>
@@ -67,7 +42,7 @@ namespace Microsoft.Xaml.Behaviors
         /// </summary>
         protected void InvokeActions(object? parameter)
         {
-            if (_attachment.Target == null)
+            if (AssociatedObject == null)
             {
                 return;
             }
@@ -75,16 +50,6 @@ namespace Microsoft.Xaml.Behaviors
             {
                 action.InvokeIfAttached(parameter);
             }
-        }
-
-        protected override Freezable CreateInstanceCore()
-        {
-            return (Freezable)Activator.CreateInstance(GetType())!;
-        }
-
-        protected override bool FreezeCore(bool isChecking)
-        {
-            return false;
         }
     }
 }
