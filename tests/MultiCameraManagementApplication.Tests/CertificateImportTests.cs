@@ -67,6 +67,8 @@ public class CertificateImportTests : IDisposable
         var store = StoreWithController(_port);
         var dialog = new ImportCertificateViewModel(store, new OpenedDialogs(), new PickedFiles(CertificateFile("good", "pfx-pass"), CertificateFile("bad", "pfx-pass")));
         dialog.OnDialogOpened(new DialogParameters { { "controllerMac", ControllerMac } });
+        var importEnabled = false;
+        dialog.OnPressedAssignButton.CanExecuteChanged += (_, _) => importEnabled = dialog.OnPressedAssignButton.CanExecute();
 
         dialog.OnPressedSelectFileButton.Execute();
         dialog.OnImportFileSelectionChanged.Execute(new List<ObservableImportFile> { dialog.ImportFileList[0] });
@@ -76,6 +78,7 @@ public class CertificateImportTests : IDisposable
         dialog.InputPassword = "other";
         dialog.OnPressedResetButton.Execute();
         dialog.OnImportFileSelectionChanged.Execute(dialog.ImportFileList.ToList());
+        Assert.True(importEnabled);
         dialog.OnPressedAssignButton.Execute();
 
         TestStore.WaitUntil(() => dialog.IsDialogEnabled);

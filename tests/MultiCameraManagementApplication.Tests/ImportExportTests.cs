@@ -18,6 +18,7 @@ public class ImportExportTests
         first.UserName = "admin";
         first.Password = "secret";
         first.GroupList = new List<string> { "stage" };
+        first.IsIPv4 = true;
         store.Dispatch(new UserProfileRestoredAction
         {
             CameraList = new List<Camera> { first, TestStore.Device("0080451A0002", 8082) },
@@ -76,7 +77,7 @@ public class ImportExportTests
         Assert.Equal(ImportStatus.Done, state.ImportConfig.Entity.Status);
         Assert.Equal(new[] { "0080451A0001", "0080451A0002" }, importer.DeviceList.Select(d => d.MacAddressEntity));
         var first = state.RegisteredDeviceList.Entity[0];
-        Assert.Equal(("admin", "secret", 8081u, "stage"), (first.UserName, first.Password, first.PortNo, first.GroupList.Single()));
+        Assert.Equal(("admin", "secret", 8081u, "stage", true), (first.UserName, first.Password, first.PortNo, first.GroupList.Single(), first.IsIPv4));
         Assert.Equal("stage", state.CameraGroupList.Entity.Single().GroupName);
         Assert.Equal(new[] { "0080451A0002", "0080451A0001" }, state.OrderedMacAddressList.Entity);
         Assert.Equal("DeviceName", state.RegisteredDeviceListSort.SortPath);

@@ -31,6 +31,12 @@ public class ControlSizeChangeBehavior : Behavior<Grid>
         this.AssociatedObject.SizeChanged += this.OnSizeChanged;
     }
 
+    protected override void OnDetaching()
+    {
+        base.OnDetaching();
+        this.AssociatedObject.SizeChanged -= this.OnSizeChanged;
+    }
+
     private void OnSizeChanged(object sender, SizeChangedEventArgs e)
     {
 

@@ -62,7 +62,7 @@ public class FullScreenAttachedBehavior
         else
         {
             var old = GetOldValue(d);
-            w.WindowStyle = System.Windows.WindowStyle.SingleBorderWindow;
+            w.WindowStyle = old.WindowStyle;
             w.WindowState = old.WindowState;
             w.Topmost = old.TopMost;
         }

@@ -61,7 +61,7 @@ public class TextBoxAddressBehavior : Behavior<TextBox>
     {
         if(sender is TextBox)
         {
-            e.Handled = !IsAddressInputKey(e.Key);
+            e.Handled = !IsAddressInputKey(e.Key) || Keyboard.Modifiers.HasFlag(ModifierKeys.Shift) && (e.Key is >= Key.D0 and <= Key.D9 || e.Key == Key.OemPeriod);
         }
         if(e.Key == Key.Return)
         {

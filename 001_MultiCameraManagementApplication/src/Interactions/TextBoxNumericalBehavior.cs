@@ -53,7 +53,7 @@ namespace MultiCameraManagementApplication.Interactions
         {
             if (sender is TextBox)
             {
-                e.Handled = !IsNumericInputKey(e.Key);
+                e.Handled = !IsNumericInputKey(e.Key) || Keyboard.Modifiers.HasFlag(ModifierKeys.Shift) && e.Key is >= Key.D0 and <= Key.D9;
             }
 
             // allow Enter

@@ -55,7 +55,7 @@ namespace MultiCameraManagementApplication.ViewModels
 
         public string Title => Resources.userAuthentication;
 
-        public DelegateCommand OnCancelButtonClicked => _onCancelButtonClicked ?? (_onCancelButtonClicked = new DelegateCommand(() => CloseDialog()));
+        public DelegateCommand OnCancelButtonClicked => _onCancelButtonClicked ?? (_onCancelButtonClicked = new DelegateCommand(() => CloseDialog(false)));
 
         public DelegateCommand OnConnectButtonClicked => _onConnectButtonClicked ?? (_onConnectButtonClicked = new DelegateCommand(() => ExecuteAuthentication()));
 
@@ -152,6 +152,7 @@ namespace MultiCameraManagementApplication.ViewModels
                 DeviceList.FirstOrDefault(d => d.MacAddressEntity == device.MacAddressEntity).RemoveDeviceClicked -= RemoveDeviceClicked;
                 DeviceList.Remove(device);
                 UpdateTargetDeviceNumber();
+                UpdateConnectStatus();
             }
         }
 

@@ -260,6 +260,8 @@ namespace MultiCameraManagementApplication.ViewModels
             {
                 SelectedImportFileList.Add(importFile);
             }
+
+            RaisePropertyChanged(nameof(SelectedImportFileList));
         }
 
         private void CheckBoxChanged(object? sender, PropertyChangedEventArgs e)

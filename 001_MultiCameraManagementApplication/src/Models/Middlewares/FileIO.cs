@@ -231,7 +231,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares
                 Logger.Error($"LoadImportFileFromJson() failed.({inputFilePath}):" + e.Message);
                 return null;
             }
-            if (importExportConfig.ExistApplicationConfig && !Enum.IsDefined(typeof(ImageDisplayType), importExportConfig.ApplicationConfig.DisplayType))
+            if (importExportConfig == null || importExportConfig.ExistApplicationConfig && (importExportConfig.ApplicationConfig == null || !Enum.IsDefined(typeof(ImageDisplayType), importExportConfig.ApplicationConfig.DisplayType)))
             {
                 Logger.Error($"LoadImportFileFromJson() failed.({inputFilePath}):Undefined display type are assigned.");
                 return null;

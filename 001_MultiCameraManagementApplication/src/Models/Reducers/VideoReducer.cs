@@ -116,7 +116,8 @@ namespace MultiCameraManagementApplication.Models.Reducers
             {
                 MacAddress = action.MacAddress,
                 Image = action.Image,
-                State = FetchState.Fetched
+                State = FetchState.Fetched,
+                CameraName = current.Find(c => c.MacAddress == action.MacAddress)?.CameraName
             };
             return ReplaceVideo(current, action.MacAddress, video);
         }
@@ -128,7 +129,8 @@ namespace MultiCameraManagementApplication.Models.Reducers
             {
                 MacAddress = mac,
                 Image = null,
-                State = FetchState.Unconnected
+                State = FetchState.Unconnected,
+                CameraName = current.Find(c => c.MacAddress == mac)?.CameraName
             };
             return ReplaceVideo(current, mac, video);
         }
@@ -162,7 +164,8 @@ namespace MultiCameraManagementApplication.Models.Reducers
                 {
                     MacAddress = action.MacAddress,
                     Image = null,
-                    State = state
+                    State = state,
+                    CameraName = current.Find(c => c.MacAddress == action.MacAddress)?.CameraName
                 };
                 return ReplaceVideo(current, action.MacAddress, video);
             }
@@ -195,7 +198,8 @@ namespace MultiCameraManagementApplication.Models.Reducers
                 {
                     MacAddress = mac,
                     Image = null,
-                    State = FetchState.Unconnected
+                    State = FetchState.Unconnected,
+                    CameraName = current.Find(c => c.MacAddress == mac)?.CameraName
                 };
                 current = ReplaceVideo(current, mac, video);
             });

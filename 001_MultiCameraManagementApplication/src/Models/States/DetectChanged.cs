@@ -51,7 +51,7 @@ namespace MultiCameraManagementApplication.Models.States
 
         public override int GetHashCode()
         {
-            return Entity == null ? base.GetHashCode() : (Entity.GetHashCode() + IsChanged.GetHashCode());
+            return (Entity == null || Entity is IEnumerable<object> ? 0 : Entity.GetHashCode()) + IsChanged.GetHashCode();
         }
     }
 }

@@ -17,7 +17,7 @@ namespace MultiCameraManagementApplication.Views.Converters
         {
             if (value is not bool boolValue)
             {
-                return false;
+                return Visibility.Hidden;
             }
 
             return boolValue ? Visibility.Visible : Visibility.Hidden;

@@ -136,7 +136,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares.Webview
                 result = rBody.StartsWith(ParamsInitCgiSuccess);
                 if (!result)
                 {
-                    errMsg = string.Format(Properties.Resources.failExecute, rBody.Substring(rBody.IndexOf("PI"), 5));
+                    errMsg = string.Format(Properties.Resources.failExecute, Regex.Match(rBody, "PI.{3}").Value);
                 }
             }
             else
@@ -201,11 +201,11 @@ namespace MultiCameraManagementApplication.Models.Middlewares.Webview
                         }
                         else
                         {
-                            errMsg = string.Format(Properties.Resources.invalidFileFormat, rBody.Substring(rBody.IndexOf("B"), 4)); ;
+                            errMsg = string.Format(Properties.Resources.invalidFileFormat, Regex.Match(rBody, "B.{3}").Value); ;
                         }
                         break;
                     case System.Net.HttpStatusCode.InternalServerError:
-                        errMsg = string.Format(Properties.Resources.failExecute, rBody.Substring(rBody.IndexOf("B"), 4)); ;
+                        errMsg = string.Format(Properties.Resources.failExecute, Regex.Match(rBody, "B.{3}").Value); ;
                         break;
                     default:
                         errMsg = WebviewUtils.CreateHttpStatusErrMsg((int)fr.StatusCode);
@@ -428,8 +428,15 @@ namespace MultiCameraManagementApplication.Models.Middlewares.Webview
 
         public static string GetErrorMessageFromAssignError(string rBody)
         {
-            var error = JsonSerializer.Deserialize<ControllerAsignError>(rBody);
-            return ControllerErrorCodeToString(error.Error);
+            try
+            {
+                var error = JsonSerializer.Deserialize<ControllerAsignError>(rBody);
+                return error?.Error is null ? Properties.Resources.err_failRegisterCameraToController : ControllerErrorCodeToString(error.Error);
+            }
+            catch (JsonException)
+            {
+                return Properties.Resources.err_failRegisterCameraToController;
+            }
         }
 
         public static ConnectMode ConvertStringToConnectMode(string connectMode)
@@ -447,8 +454,15 @@ namespace MultiCameraManagementApplication.Models.Middlewares.Webview
 
         public static string GetErrorMessageFromSimpleError(string rBody)
         {
-            var error = JsonSerializer.Deserialize<ControllerError>(rBody);
-            return ControllerErrorCodeToString(error.Error.Code);
+            try
+            {
+                var error = JsonSerializer.Deserialize<ControllerError>(rBody);
+                return error?.Error is null ? Properties.Resources.err_failRegisterCameraToController : ControllerErrorCodeToString(error.Error.Code);
+            }
+            catch (JsonException)
+            {
+                return Properties.Resources.err_failRegisterCameraToController;
+            }
         }
 
 
