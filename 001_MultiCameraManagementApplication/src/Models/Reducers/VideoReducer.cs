@@ -84,7 +84,15 @@ namespace MultiCameraManagementApplication.Models.Reducers
 
         private static List<Video> ReplaceVideo(
             List<Video> current, string mac, Video target) =>
-            current.Select(v => v.MacAddress == mac ? target : v).ToList();
+            current.Select(v =>
+            {
+                if (v.MacAddress != mac)
+                {
+                    return v;
+                }
+                target.CameraName ??= v.CameraName;
+                return target;
+            }).ToList();
 
         private static List<Video> UpdateToFetchingVideo(
             List<Video> current, ImageFetchingAction action)
@@ -116,8 +124,7 @@ namespace MultiCameraManagementApplication.Models.Reducers
             {
                 MacAddress = action.MacAddress,
                 Image = action.Image,
-                State = FetchState.Fetched,
-                CameraName = current.Find(c => c.MacAddress == action.MacAddress)?.CameraName
+                State = FetchState.Fetched
             };
             return ReplaceVideo(current, action.MacAddress, video);
         }
@@ -129,8 +136,7 @@ namespace MultiCameraManagementApplication.Models.Reducers
             {
                 MacAddress = mac,
                 Image = null,
-                State = FetchState.Unconnected,
-                CameraName = current.Find(c => c.MacAddress == mac)?.CameraName
+                State = FetchState.Unconnected
             };
             return ReplaceVideo(current, mac, video);
         }
@@ -164,8 +170,7 @@ namespace MultiCameraManagementApplication.Models.Reducers
                 {
                     MacAddress = action.MacAddress,
                     Image = null,
-                    State = state,
-                    CameraName = current.Find(c => c.MacAddress == action.MacAddress)?.CameraName
+                    State = state
                 };
                 return ReplaceVideo(current, action.MacAddress, video);
             }
@@ -198,8 +203,7 @@ namespace MultiCameraManagementApplication.Models.Reducers
                 {
                     MacAddress = mac,
                     Image = null,
-                    State = FetchState.Unconnected,
-                    CameraName = current.Find(c => c.MacAddress == mac)?.CameraName
+                    State = FetchState.Unconnected
                 };
                 current = ReplaceVideo(current, mac, video);
             });
