@@ -28,20 +28,20 @@ namespace MultiCameraManagementApplicationStyle.Assets
         private static void IsMouseWheelDisabledPropertyChanged(DependencyObject sender,
             DependencyPropertyChangedEventArgs e)
         {
-            if (sender is not ComboBox d) return;
+            if (sender is not ComboBox comboBox) return;
 
-            d.PreviewMouseWheel -= ComboBoxPreviewMouseWheel;
+            comboBox.PreviewMouseWheel -= ComboBoxPreviewMouseWheel;
 
             if ((bool)e.NewValue)
             {
-                d.PreviewMouseWheel += ComboBoxPreviewMouseWheel;
+                comboBox.PreviewMouseWheel += ComboBoxPreviewMouseWheel;
             }
         }
 
         private static void ComboBoxPreviewMouseWheel(object sender, MouseWheelEventArgs e)
         {
-            if (sender is not ComboBox d) return;
-            if (d.IsDropDownOpen) return;
+            if (sender is not ComboBox comboBox) return;
+            if (comboBox.IsDropDownOpen) return;
 
             e.Handled = true;
 
@@ -51,7 +51,7 @@ namespace MultiCameraManagementApplicationStyle.Assets
                 Source = sender
             };
 
-            var parent = d.Parent as FrameworkElement;
+            var parent = comboBox.Parent as FrameworkElement;
             parent?.RaiseEvent(mouseWheelEvent);
         }
     }

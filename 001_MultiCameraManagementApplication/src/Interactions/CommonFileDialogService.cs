@@ -13,7 +13,7 @@ public class CommonFileDialogService : ICommonFileDialogService
     public bool ShowDialog(
         ICommonFileDialogSettings settings)
     {
-        FileDialog? dialog = CreateDialogService(settings);
+        FileDialog? dialog = CreateFileDialog(settings);
         if (dialog is null)
         {
             return false;
@@ -66,7 +66,7 @@ public class CommonFileDialogService : ICommonFileDialogService
         return false;
     }
 
-    private static FileDialog? CreateDialogService(ICommonFileDialogSettings settings)
+    private static FileDialog? CreateFileDialog(ICommonFileDialogSettings settings)
     {
 
         if (settings is null)

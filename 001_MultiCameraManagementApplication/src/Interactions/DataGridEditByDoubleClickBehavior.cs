@@ -14,10 +14,10 @@ public class DataGridEditByDoubleClickBehavior : Behavior<DataGrid>
     protected override void OnAttached() 
     {
         base.OnAttached();
-        AssociatedObject.BeginningEdit += this.BeginTraceNameEdit;
+        AssociatedObject.BeginningEdit += this.OnBeginningEdit;
     }
 
-    private void BeginTraceNameEdit(object sender, DataGridBeginningEditEventArgs e)
+    private void OnBeginningEdit(object sender, DataGridBeginningEditEventArgs e)
     {
         if(e.EditingEventArgs is MouseButtonEventArgs m)
         {

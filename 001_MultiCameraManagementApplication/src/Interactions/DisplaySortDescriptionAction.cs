@@ -15,8 +15,7 @@ public class DisplaySortDescriptionAction : TriggerAction<DataGrid>
     {
         if (parameter is DependencyPropertyChangedEventArgs e)
         {
-            var info = e.NewValue;
-            if (info is DisplaySortDescriptionRequest request)
+            if (e.NewValue is DisplaySortDescriptionRequest request)
             {
                 var column = this.AssociatedObject.Columns.FirstOrDefault(c => c.SortMemberPath == request.Path);
                 if (column is not null)

@@ -33,14 +33,14 @@ public class PasswordBindingBehavior : Behavior<PasswordBox>
 
     private static void PasswordPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
-        var t = (d as PasswordBindingBehavior)!.AssociatedObject;
-        if(t == null)
+        var passwordBox = (d as PasswordBindingBehavior)!.AssociatedObject;
+        if(passwordBox == null)
         {
             return;
         }
-        if(!t.IsFocused && e.NewValue != null)
+        if(!passwordBox.IsFocused && e.NewValue != null)
         {
-            t.Password = e.NewValue.ToString();
+            passwordBox.Password = e.NewValue.ToString();
         }
     }
 

@@ -14,11 +14,10 @@ public class SelectAllItemAction : TriggerAction<DataGrid>
     {
         if (parameter is DependencyPropertyChangedEventArgs e)
         {
-            var request = e.NewValue;
-            if (request is AllSelectionRequest a)
+            if (e.NewValue is AllSelectionRequest request)
             {
                 this.AssociatedObject.SelectedItems.Clear();
-                if (a.IsSelect)
+                if (request.IsSelect)
                 {
                     foreach (var item in this.AssociatedObject.Items)
                     {

@@ -43,12 +43,12 @@ public class TextBoxAddressBehavior : Behavior<TextBox>
 
     private static void IsAddressPropertyChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
     {
-        var t = sender as TextBox;
-        if (t is null) { return; }
-        t.PreviewKeyDown -= OnKeyDown;
+        var textBox = sender as TextBox;
+        if (textBox is null) { return; }
+        textBox.PreviewKeyDown -= OnKeyDown;
         if((bool)e.NewValue)
         {
-            t.PreviewKeyDown += OnKeyDown;
+            textBox.PreviewKeyDown += OnKeyDown;
         }
     }
 

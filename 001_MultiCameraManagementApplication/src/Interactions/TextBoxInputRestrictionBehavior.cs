@@ -61,15 +61,14 @@ namespace MultiCameraManagementApplication.Interactions
         {
             get
             {
-                var pattern = PreparedType switch
+                return PreparedType switch
                 {
                     InvalidType.Numeric => "[^0-9]",
                     InvalidType.UserName => @"[^0-9a-zA-Z\-_]",
-                    InvalidType.IPv4Address => $"[^0-9.]",
+                    InvalidType.IPv4Address => "[^0-9.]",
                     InvalidType.IPAddress => @"[^0-9a-fA-F:.]",
                     _ => (string)GetValue(InvalidPatternProperty),
                 };
-                return pattern;
             }
             set => SetValue(InvalidPatternProperty, value);
         }
@@ -203,7 +202,7 @@ namespace MultiCameraManagementApplication.Interactions
         private void ResetText(TextBox box)
         {
             isResetProcessing = true;
-            box.Text = (string)oldText.Clone();
+            box.Text = oldText;
             box.Select(oldSelectionStart, oldSelectionLength);
             isResetProcessing = false;
         }

@@ -37,13 +37,12 @@ namespace MultiCameraManagementApplication.Interactions
         #region PropertyChanged
         private static void IsNumericPropertyChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
         {
-            if (sender is not TextBox)
+            if (sender is not TextBox tb)
             {
                 return;
             }
-            var tb = sender as TextBox;
 
-            tb!.PreviewKeyDown -= new KeyEventHandler(OnKeyDown);
+            tb.PreviewKeyDown -= new KeyEventHandler(OnKeyDown);
             if ((bool)e.NewValue)
             {
                 tb.PreviewKeyDown += new KeyEventHandler(OnKeyDown);

@@ -1,7 +1,6 @@
 using Microsoft.Xaml.Behaviors;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.Primitives;
 
 namespace MultiCameraManagementApplication.Interactions
 {
@@ -15,22 +14,21 @@ namespace MultiCameraManagementApplication.Interactions
         /// </summary>
         protected override void Invoke(object parameter)
         {
-            if (parameter is not DependencyPropertyChangedEventArgs)
+            if (parameter is not DependencyPropertyChangedEventArgs args)
             {
                 return;
             }
-            var args = (DependencyPropertyChangedEventArgs)parameter;
 
             if (args.NewValue is not ToggleChangeSelectionRequest request)
             {
                 return;
             }
 
-            ((DataGrid)AssociatedObject).SelectedItems.Clear();
+            AssociatedObject.SelectedItems.Clear();
 
             foreach (var target in request.TargetList)
             {
-                (AssociatedObject as MultiSelector).SelectedItems.Add(target);
+                AssociatedObject.SelectedItems.Add(target);
             }
         }
     }
