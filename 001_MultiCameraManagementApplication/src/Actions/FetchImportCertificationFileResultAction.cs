@@ -11,6 +11,6 @@ namespace MultiCameraManagementApplication.Actions
         /// <summary>
         /// インポートした証明書結果
         /// </summary>
-        public List<ImportCertificationResult> ImportCertificationFilePaths { get; set; }
+        public List<ImportCertificationResult> CertificationResults { get; set; }
     }
 }

@@ -21,7 +21,7 @@ namespace MultiCameraManagementApplication.ViewModels
         private string _password = string.Empty;
         private string _targetDeviceNumber = string.Empty;
         private ObservableCollection<ObservableDevice> _deviceList = [];
-        private ObservableCollection<ObservableDevice> _selectedDevice;
+        private ObservableCollection<ObservableDevice> _selectedCameras;
         private DelegateCommand _onCancelButtonClicked;
         private DelegateCommand _onConnectButtonClicked;
         private DelegateCommand<ListSortInfomation> _onSortingChanged;
@@ -87,8 +87,8 @@ namespace MultiCameraManagementApplication.ViewModels
 
         public ObservableCollection<ObservableDevice> SelectedCameras
         {
-            get { return _selectedDevice; }
-            set { SetProperty(ref _selectedDevice, value); }
+            get { return _selectedCameras; }
+            set { SetProperty(ref _selectedCameras, value); }
         }
 
         public bool CanClickConnectButton
@@ -158,10 +158,10 @@ namespace MultiCameraManagementApplication.ViewModels
 
         private void UpdateCameraSelected(IList list)
         {
-            var collection = list.Cast<ObservableDevice>();
+            var selectedDevices = list.Cast<ObservableDevice>();
             foreach (var d in DeviceList)
             {
-                if (collection.Any(sc => sc.MacAddressEntity == d.MacAddressEntity))
+                if (selectedDevices.Any(sc => sc.MacAddressEntity == d.MacAddressEntity))
                 {
                     d.IsSelectedRow = d.IsSelected = d.IsSelectedRow && d.IsEnabledRow;
                 }

@@ -59,7 +59,7 @@ namespace MultiCameraManagementApplication.ViewModels
             set => SetProperty(ref _isDialogEnabled, value);
         }
 
-        public bool CanImportFileSelection
+        public bool CanChangeFileSelection
         {
             get => _canChangeFileSelection;
             set => SetProperty(ref _canChangeFileSelection, value);
@@ -121,7 +121,7 @@ namespace MultiCameraManagementApplication.ViewModels
 
         private DelegateCommand? _onPressedFileSelectButton;
 
-        public DelegateCommand OnPressedSelectFileButton => _onPressedFileSelectButton ??= new DelegateCommand(ShowFileSelctDialog);
+        public DelegateCommand OnPressedSelectFileButton => _onPressedFileSelectButton ??= new DelegateCommand(ShowFileSelectDialog);
 
         private DelegateCommand? _onPressedInputButton;
 
@@ -190,7 +190,7 @@ namespace MultiCameraManagementApplication.ViewModels
             }
         }
 
-        private void ShowFileSelctDialog()
+        private void ShowFileSelectDialog()
         {
             var dialogSettings = new OpenMultiFileDialogSettings { Filter = Resources.fileFilterPfx_P12, Title = Resources.openFile };
 
@@ -236,7 +236,7 @@ namespace MultiCameraManagementApplication.ViewModels
 
         private void UpdateImportFileSelected(IList list)
         {
-            if (CanImportFileSelection)
+            if (CanChangeFileSelection)
             {
                 IEnumerable<ObservableImportFile> selectedFiles = list.Cast<ObservableImportFile>();
 
@@ -245,18 +245,18 @@ namespace MultiCameraManagementApplication.ViewModels
                     file.IsSelected = file.IsSelectedRow = selectedFiles.Any(sc => sc.Index == file.Index);
                 }
 
-                ChangeSelectedDevice();
+                ChangeSelectedImportFiles();
             }
         }
 
 
-        private void ChangeSelectedDevice()
+        private void ChangeSelectedImportFiles()
         {
-            IEnumerable<ObservableImportFile> deviceList = ImportFileList.Where(c => c.IsSelected);
+            IEnumerable<ObservableImportFile> selectedFiles = ImportFileList.Where(c => c.IsSelected);
             UpdateAllChecked();
             SelectedImportFileList = new ObservableCollection<ObservableImportFile>();
 
-            foreach (ObservableImportFile importFile in deviceList)
+            foreach (ObservableImportFile importFile in selectedFiles)
             {
                 SelectedImportFileList.Add(importFile);
             }
@@ -266,7 +266,7 @@ namespace MultiCameraManagementApplication.ViewModels
 
         private void CheckBoxChanged(object? sender, PropertyChangedEventArgs e)
         {
-            if (!CanImportFileSelection)
+            if (!CanChangeFileSelection)
             {
                 if (sender is ObservableImportFile observableImportFile)
                 {
@@ -284,7 +284,7 @@ namespace MultiCameraManagementApplication.ViewModels
                         observableImportFiles = observableImportFiles.Where(t => t.Index != observableImportFile.Index);
                     }
 
-                    CanImportFileSelection = true;
+                    CanChangeFileSelection = true;
                     ToggleChangeSelectionRequest = new ToggleChangeSelectionRequest(observableImportFiles.Select<ObservableImportFile, object>(t => t).ToList());
                 }
             }
@@ -351,8 +351,7 @@ namespace MultiCameraManagementApplication.ViewModels
 
         private void CheckBoxMouseOver(object? sender, PropertyChangedEventArgs e)
         {
-            var canChangeSelection = Convert.ToBoolean(e.PropertyName);
-            CanImportFileSelection = canChangeSelection;
+            CanChangeFileSelection = Convert.ToBoolean(e.PropertyName);
         }
 
         private void CloseDialog()

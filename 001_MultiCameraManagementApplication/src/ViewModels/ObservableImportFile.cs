@@ -12,7 +12,7 @@ namespace MultiCameraManagementApplication.ViewModels;
 
 public class ObservableImportFile : BindableBase, ISelectable
 {
-    private DelegateCommand<IMouseStatus> _onMouseOverCameraCheckBox;
+    private DelegateCommand<IMouseStatus> _onMouseOverCheckBox;
     private string _filePath = string.Empty;
     private bool _isSelected;
     private bool _isSelectedRow;
@@ -83,7 +83,7 @@ public class ObservableImportFile : BindableBase, ISelectable
         get => _errorIconVisiblity;
         set => SetProperty(ref _errorIconVisiblity, value);
     }
-    public DelegateCommand<IMouseStatus> OnMouseOverCheckBox => _onMouseOverCameraCheckBox ?? (_onMouseOverCameraCheckBox = new DelegateCommand<IMouseStatus>(ChangeCanDeviceSelected));
+    public DelegateCommand<IMouseStatus> OnMouseOverCheckBox => _onMouseOverCheckBox ?? (_onMouseOverCheckBox = new DelegateCommand<IMouseStatus>(ChangeCanFileSelected));
 
     private static string ConvertResultImportingCredentialToString(ResultImport result)
         => result switch
@@ -93,7 +93,7 @@ public class ObservableImportFile : BindableBase, ISelectable
             ResultImport.Cancel => Resources.cancel,
             _ => string.Empty,
         };
-    private void ChangeCanDeviceSelected(IMouseStatus status)
+    private void ChangeCanFileSelected(IMouseStatus status)
     {
         if (!status.IsMouseDirectlyOver && !status.IsCursorInCheckBox)
         {

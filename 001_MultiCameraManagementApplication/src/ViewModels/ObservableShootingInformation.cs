@@ -10,7 +10,7 @@ public class ObservableShootingInformation : BindableBase
     private bool _canUseCustomPicture = false;
     private string _customPicture = string.Empty;
     private DelegateCommand _onShowShootingDetailInformationClicked;
-    private Models.States.Gamma _currtentGamma = Models.States.Gamma.None;
+    private Models.States.Gamma _currentGamma = Models.States.Gamma.None;
     private Models.States.ColorSpace _currentColorSpace = Models.States.ColorSpace.None;
     public bool IsVisibleShootingInformation
     {
@@ -35,7 +35,7 @@ public class ObservableShootingInformation : BindableBase
     }
     public Models.States.Gamma CurrentGamma
     {
-        get => _currtentGamma; private set => SetProperty(ref _currtentGamma, value);
+        get => _currentGamma; private set => SetProperty(ref _currentGamma, value);
     }
     public Models.States.ColorSpace CurrentColorSpace
     {

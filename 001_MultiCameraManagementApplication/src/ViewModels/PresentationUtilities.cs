@@ -26,7 +26,7 @@ namespace MultiCameraManagementApplication.ViewModels
         /// <summary>
         /// コントローラー内のカメラ番号を表示用の文字列にする
         /// </summary>
-        public static string ConvertumberInControllerToString(int number)
+        public static string ConvertNumberInControllerToString(int number)
         {
             return number.ToString();
         }

@@ -51,7 +51,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares
                     ? new ImportCertificationResult { Index = file.Index, IsSuccess = ResultImport.Cancel }
                     : await ImportFile(protocol, file));
             }
-            store.Dispatch(new FetchImportCertificationFileResultAction { ImportCertificationFilePaths = results });
+            store.Dispatch(new FetchImportCertificationFileResultAction { CertificationResults = results });
         }
 
         private static async Task<ImportCertificationResult> ImportFile(CameraProtocol protocol, CertificationFile file)

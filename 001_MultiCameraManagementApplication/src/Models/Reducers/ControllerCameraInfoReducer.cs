@@ -11,7 +11,7 @@ namespace MultiCameraManagementApplication.Models.Reducers
             {
                 ControllerCameraInformationList = current.ControllerCameraInformationList.Unchanged(),
                 CertificationResults = action is FetchImportCertificationFileResultAction a
-                    ? current.CertificationResults.Changed(a.ImportCertificationFilePaths)
+                    ? current.CertificationResults.Changed(a.CertificationResults)
                     : current.CertificationResults.Unchanged()
             };
     }

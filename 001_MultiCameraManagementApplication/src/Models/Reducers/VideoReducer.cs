@@ -74,12 +74,12 @@ namespace MultiCameraManagementApplication.Models.Reducers
 
         private static List<Video> RestoreImageList(
             CameraListRestoredAction action) => action.RestoredVideo
-            .Select(h => new Video
+            .Select(restored => new Video
             {
-                MacAddress = h.MacAddress,
+                MacAddress = restored.MacAddress,
                 Image = null,
                 State = FetchState.Restored,
-                CameraName = h.CameraName,
+                CameraName = restored.CameraName,
             }).ToList();
 
         private static List<Video> ReplaceVideo(

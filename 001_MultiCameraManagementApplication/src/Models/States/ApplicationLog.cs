@@ -31,50 +31,50 @@ namespace MultiCameraManagementApplication.Models.States
 
         public static string GetStatusText(FunctionName functionName, bool isComplete)
         {
-            string str;
+            string statusText;
             switch (functionName)
             {
                 case FunctionName.Reboot:
-                    str = (isComplete ? Properties.Resources.successReboot : Properties.Resources.failReboot);
+                    statusText = (isComplete ? Properties.Resources.successReboot : Properties.Resources.failReboot);
                     break;
                 case FunctionName.InitializeAll:
-                    str = (isComplete ? Properties.Resources.successInitialize : Properties.Resources.failInitialize);
+                    statusText = (isComplete ? Properties.Resources.successInitialize : Properties.Resources.failInitialize);
                     break;
                 case FunctionName.InitializeExceptNetwork:
-                    str = (isComplete ? Properties.Resources.successInitialize_notManagementInformation : Properties.Resources.failInitialize_notManagementInformation);
+                    statusText = (isComplete ? Properties.Resources.successInitialize_notManagementInformation : Properties.Resources.failInitialize_notManagementInformation);
                     break;
                 case FunctionName.AdministrationAccountSetting:
-                    str = (isComplete ? Properties.Resources.successConfigChange : Properties.Resources.failConfigChange);
+                    statusText = (isComplete ? Properties.Resources.successConfigChange : Properties.Resources.failConfigChange);
                     break;
                 case FunctionName.ConfigurationFrameChange:
-                    str = (isComplete ? Properties.Resources.successConfigChange : Properties.Resources.failConfigChange);
+                    statusText = (isComplete ? Properties.Resources.successConfigChange : Properties.Resources.failConfigChange);
                     break;
                 case FunctionName.RegisterByIpv4Address:
-                    str = (isComplete ? Properties.Resources.successIpAddressChange : Properties.Resources.failIpAddressChange);
+                    statusText = (isComplete ? Properties.Resources.successIpAddressChange : Properties.Resources.failIpAddressChange);
                     break;
                 case FunctionName.Restore:
-                    str = (isComplete ? Properties.Resources.successRestore : Properties.Resources.failRestore);
+                    statusText = (isComplete ? Properties.Resources.successRestore : Properties.Resources.failRestore);
                     break;
                 case FunctionName.CopyConfigurationPcToCamera:
-                    str = (isComplete ? Properties.Resources.successConfigCopy : Properties.Resources.failConfigCopy);
+                    statusText = (isComplete ? Properties.Resources.successConfigCopy : Properties.Resources.failConfigCopy);
                     break;
                 case FunctionName.CopyConfigurationCameraToCamera:
-                    str = (isComplete ? Properties.Resources.successConfigCopy : Properties.Resources.failConfigCopy);
+                    statusText = (isComplete ? Properties.Resources.successConfigCopy : Properties.Resources.failConfigCopy);
                     break;
                 case FunctionName.FirmUp:
-                    str = (isComplete ? Properties.Resources.firmwareUpdate + Properties.Resources.success : Properties.Resources.firmwareUpdate + " " + Properties.Resources.failed);
+                    statusText = (isComplete ? Properties.Resources.firmwareUpdate + Properties.Resources.success : Properties.Resources.firmwareUpdate + " " + Properties.Resources.failed);
                     break;
                 case FunctionName.UserAuthentication:
-                    str = (isComplete ? Properties.Resources.successUserAuthentication : Properties.Resources.failUserAuthentication);
+                    statusText = (isComplete ? Properties.Resources.successUserAuthentication : Properties.Resources.failUserAuthentication);
                     break;
                 case FunctionName.UpdateInformation:
-                    str = (isComplete ? Properties.Resources.successUpdateInformation : Properties.Resources.failUpdateInformation);
+                    statusText = (isComplete ? Properties.Resources.successUpdateInformation : Properties.Resources.failUpdateInformation);
                     break;
                 default:
-                    str = string.Empty;
+                    statusText = string.Empty;
                     break;
             }
-            return str;
+            return statusText;
         }
 
         public static ApplicationLog CreateApplicationLog(Guid logId, Camera camera, DateTime currentTime, string status, string detail, FunctionName func = FunctionName.None, FunctionRunningState runningState = FunctionRunningState.Completed)

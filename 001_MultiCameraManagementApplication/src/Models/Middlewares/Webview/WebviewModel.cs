@@ -354,7 +354,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares.Webview
             string ids = String.Empty;
             if (hasCamera)
             {
-                ids = String.Join("\n", error.Cameras.Take(2).Select(c => ViewModels.PresentationUtilities.ConvertumberInControllerToString(c.CameraID)));
+                ids = String.Join("\n", error.Cameras.Take(2).Select(c => ViewModels.PresentationUtilities.ConvertNumberInControllerToString(c.CameraID)));
                 if (error.Cameras.Count > 2)
                 {
                     ids += "\n...";
