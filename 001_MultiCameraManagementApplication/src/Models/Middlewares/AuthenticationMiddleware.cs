@@ -42,12 +42,12 @@ namespace MultiCameraManagementApplication.Models.Middlewares
                     continue;
                 }
                 var protocol = _factory.RecreateCameraProtocol(camera.HostName, camera.IPv6Address, camera.AutoIpAddress, action.UserName, action.Password, camera.IsSsl, camera.PortNo, mac, SynchronizationContext.Current);
-                var connected = await TryConnect(protocol);
-                var isSuccess = connected.Error == ConnectError.None;
-                switch (connected.Error)
+                var connectResult = await TryConnect(protocol);
+                var isSuccess = connectResult.Error == ConnectError.None;
+                switch (connectResult.Error)
                 {
                     case ConnectError.None:
-                        store.Dispatch(new AuthenticationCompletedAction { MacAddress = mac, UserName = action.UserName, Password = action.Password, SslPolicyErrors = connected.SslPolicyErrors });
+                        store.Dispatch(new AuthenticationCompletedAction { MacAddress = mac, UserName = action.UserName, Password = action.Password, SslPolicyErrors = connectResult.SslPolicyErrors });
                         break;
                     case ConnectError.AuthenticationError:
                         store.Dispatch(new AuthenticatioinRequiredAction { MacAddress = mac });
@@ -58,7 +58,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares
                 }
                 logs.Add(ApplicationLog.CreateApplicationLog(Guid.NewGuid(), camera, DateTime.Now,
                     ApplicationLog.GetStatusText(FunctionName.UserAuthentication, isSuccess),
-                    connected.Error == ConnectError.NetworkError ? Properties.Resources.msg_CanNotConnect : string.Empty,
+                    connectResult.Error == ConnectError.NetworkError ? Properties.Resources.msg_CanNotConnect : string.Empty,
                     FunctionName.UserAuthentication,
                     isSuccess ? FunctionRunningState.Completed : FunctionRunningState.CompletedFailure));
             }

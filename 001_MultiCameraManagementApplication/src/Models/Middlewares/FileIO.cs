@@ -47,7 +47,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares
         /// <returns>Success or failure.</returns>
         public static bool SaveBackupFile(string outputFilePath, byte[] data)
         {
-            return WriteByteArryaFile(outputFilePath, data);
+            return WriteByteArrayFile(outputFilePath, data);
         }
 
         /// <summary>
@@ -236,15 +236,13 @@ namespace MultiCameraManagementApplication.Models.Middlewares
                 Logger.Error($"LoadImportFileFromJson() failed.({inputFilePath}):Undefined display type are assigned.");
                 return null;
             }
-            var ret = new ImportExportConfig()
+            return new ImportExportConfig()
             {
                 ExistCameraList = importExportConfig.ExistCameraList,
                 ExistApplicationConfig = importExportConfig.ExistApplicationConfig,
                 CameraList = importExportConfig.ExistCameraList ? EncryptDecryptCameraListParameters(importExportConfig.CameraList, false) : null,
                 ApplicationConfig = importExportConfig.ApplicationConfig,
             };
-
-            return ret;
         }
 
         /// <summary>
@@ -254,13 +252,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares
         /// <returns>Backup data. Returns null when the file does not exist.</returns>
         public byte[] LoadBackupFile(string inputFilePath)
         {
-            byte[] data = ReadByteArrayFile(inputFilePath);
-            if (data == null)
-            {
-                return null;
-            }
-
-            return data;
+            return ReadByteArrayFile(inputFilePath);
         }
 
         /// <summary>
@@ -268,7 +260,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares
         /// </summary>
         /// <param name="filePath">Check file path.</param>
         /// <returns>True when the file exists, False when the file does not exist.</returns>
-        public bool IsFileExit(string filePath)
+        public bool IsFileExists(string filePath)
         {
             return File.Exists(filePath);
         }
@@ -312,7 +304,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares
         /// <param name="outputFilePath">Save file path.</param>
         /// <param name="outputItem">Saved Byte sequence.</param>
         /// <returns>Success or failure.</returns>
-        private static bool WriteByteArryaFile(string outputFilePath, byte[] outputItem)
+        private static bool WriteByteArrayFile(string outputFilePath, byte[] outputItem)
         {
             Logger.Info(@"Write file: " + outputFilePath);
 
@@ -547,20 +539,20 @@ namespace MultiCameraManagementApplication.Models.Middlewares
                 {
                     Position = 0
                 };
-                CryptoStream enStream = new CryptoStream(memoryStream, aes.CreateDecryptor(), CryptoStreamMode.Read);
-                StreamReader enReader = new StreamReader(enStream);
+                CryptoStream deStream = new CryptoStream(memoryStream, aes.CreateDecryptor(), CryptoStreamMode.Read);
+                StreamReader deReader = new StreamReader(deStream);
                 try
                 {
-                    enStream.Flush();
-                    ret = enReader.ReadToEnd();
+                    deStream.Flush();
+                    ret = deReader.ReadToEnd();
                 }
                 catch (Exception)
                 {
                 }
                 finally
                 {
-                    enReader.Close();
-                    enStream.Close();
+                    deReader.Close();
+                    deStream.Close();
                     memoryStream.Close();
                 }
             }

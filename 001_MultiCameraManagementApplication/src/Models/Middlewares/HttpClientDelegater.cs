@@ -140,7 +140,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares
                 PreAuthenticate = true,
                 MaxConnectionsPerServer = 5,
                 AllowAutoRedirect = false,
-                ServerCertificateCustomValidationCallback = (message, certificate2, chain, errors) =>
+                ServerCertificateCustomValidationCallback = (message, certificate, chain, errors) =>
                 {
                     SslPolicyErrors = errors;
                     return true;

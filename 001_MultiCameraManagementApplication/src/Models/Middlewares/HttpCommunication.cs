@@ -333,7 +333,7 @@ namespace MultiCameraManagementApplication.Models.Middlewares
             /// HTTPリクエストのレスポンスメッセージよりByteArrayを取得する
             /// </summary>
             /// <returns> ByteArray情報 </returns>
-            public Task<byte[]> GetByteArrayString()
+            public Task<byte[]> GetByteArray()
             {
                 return _response.ReadAsByteArrayAsync();
             }

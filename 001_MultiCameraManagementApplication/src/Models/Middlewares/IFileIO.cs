@@ -40,22 +40,22 @@ namespace MultiCameraManagementApplication.Models.Middlewares
         /// <summary>
         /// インポートファイルを読み込む
         /// </summary>
-        /// <param name="imputFilePath">ファイルパス</param>
+        /// <param name="inputFilePath">ファイルパス</param>
         /// <returns>インポート情報</returns>
-        ImportExportConfig LoadImportFileFromJson(string imputFilePath);
+        ImportExportConfig LoadImportFileFromJson(string inputFilePath);
 
         /// <summary>
         /// バックアップファイルを読み込む
         /// </summary>
-        /// <param name="imputFilePath">ファイルパス</param>
+        /// <param name="inputFilePath">ファイルパス</param>
         /// <returns>ファイル情報</returns>
-        byte[] LoadBackupFile(string imputFilePath);
+        byte[] LoadBackupFile(string inputFilePath);
 
         /// <summary>
         /// ファイルが存在するかどうか
         /// </summary>
         /// <param name="filePath">ファイルパス</param>
         /// <returns>存在する場合true、しない場合false</returns>
-        bool IsFileExit(string filePath);
+        bool IsFileExists(string filePath);
     }
 }

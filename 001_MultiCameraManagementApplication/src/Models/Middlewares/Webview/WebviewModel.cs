@@ -197,15 +197,15 @@ namespace MultiCameraManagementApplication.Models.Middlewares.Webview
                     case System.Net.HttpStatusCode.UnsupportedMediaType:
                         if (rBody.StartsWith(ParamsRestoreCgiFailureDecryptionFailed))
                         {
-                            errMsg = string.Format(Properties.Resources.invalidPassword, rBody.Substring(rBody.IndexOf("B"), 4)); ;
+                            errMsg = string.Format(Properties.Resources.invalidPassword, rBody.Substring(rBody.IndexOf("B"), 4));
                         }
                         else
                         {
-                            errMsg = string.Format(Properties.Resources.invalidFileFormat, Regex.Match(rBody, "B.{3}").Value); ;
+                            errMsg = string.Format(Properties.Resources.invalidFileFormat, Regex.Match(rBody, "B.{3}").Value);
                         }
                         break;
                     case System.Net.HttpStatusCode.InternalServerError:
-                        errMsg = string.Format(Properties.Resources.failExecute, Regex.Match(rBody, "B.{3}").Value); ;
+                        errMsg = string.Format(Properties.Resources.failExecute, Regex.Match(rBody, "B.{3}").Value);
                         break;
                     default:
                         errMsg = WebviewUtils.CreateHttpStatusErrMsg((int)fr.StatusCode);
