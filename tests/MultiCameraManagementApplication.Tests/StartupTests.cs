@@ -97,13 +97,13 @@ public class StartupTests
     }
 
     [Theory]
-    [InlineData(false, "80", "http://127.0.0.1:80")]
-    [InlineData(true, "8443", "https://127.0.0.1:8443")]
-    public void AddressLinkOpensTheDevicePage(bool isSsl, string port, string expected)
+    [InlineData(false, 80, "http://127.0.0.1:80")]
+    [InlineData(true, 8443, "https://127.0.0.1:8443")]
+    public void AddressLinkOpensTheDevicePage(bool isSsl, int port, string expected)
     {
         var process = new RecordingProcess();
         var store = TestStore.Create(process);
-        var device = TestStore.Device("0080451A0001", int.Parse(port));
+        var device = TestStore.Device("0080451A0001", port);
         device.IsSsl = isSsl;
         var row = new ObservableGroupDevice(store, device);
 

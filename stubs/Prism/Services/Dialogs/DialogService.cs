@@ -61,7 +61,7 @@ namespace Prism.Services.Dialogs
                 }
                 else
                 {
-                    window.Dispatcher.BeginInvoke((Action)Close);
+                    window.Dispatcher.BeginInvoke(Close);
                 }
             }
 
